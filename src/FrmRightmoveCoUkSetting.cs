@@ -1,0 +1,232 @@
+using Sunny.UI;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Serenity.Services;
+
+namespace Obsalin
+{
+    public partial class FrmRightmoveCoUkSetting : UIEditForm
+    {
+        private AppSession Session;
+        private bool SdhInit;
+
+        private System.ComponentModel.IContainer components = null;
+        private UITabControl Tab1;
+        private TabPage TabOptions;
+        private TabPage TabFilters;
+        private UITextBox FilterUrls;
+        private UILabel LblFilterUrls;
+        private UILabel LblSecond1;
+        private UITextBox IntervalListMin;
+        private UILabel LblIntervalList;
+        private UILabel uiLabel11;
+        private UITextBox IntervalListMax;
+        private UILabel uiLabel7;
+        private UITextBox IntervalNextPageMax;
+        private UILabel LblSecond2;
+        private UITextBox IntervalNextPageMin;
+        private UILabel LblIntervalNextPage;
+        private UILabel uiLabel1;
+        private UITextBox IntervalDetailMax;
+        private UILabel LblSecond3;
+        private UITextBox IntervalDetailMin;
+        private UILabel LblIntervalDetail;
+        private UISymbolButton BtnReset;
+        private UITextBox Password;
+        private UILabel LblPassword;
+        private UITextBox Username;
+        private UILabel LblUsername;
+        private UILabel LblLogin;
+        private UILabel LblInterval;
+        private UILabel LblOptions;
+        private UICheckBox IsSaveOnlyHasPhone;
+        private UILabel FilterPhoneInitialInfo;
+        private UITextBox FilterPhoneInitial;
+        private UILabel LblPhoneFormat;
+        private UILabel LblFilterPhoneInitial;
+        private UIComboBox PhoneFormat;
+
+        public FrmRightmoveCoUkSetting(AppSession session)
+        {
+            SdhInit = false;
+            InitializeComponent();
+            Session = session;
+
+            TabOptions.BackColor = BackColor;
+            TabFilters.BackColor = BackColor;
+
+            App.TranslateForms.Add(this);
+            TranslateForm();
+
+        }
+
+        private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.PhoneFormat = PhoneFormat.Text;
+            if (SdhInit) SetFilterPhoneInitial();
+        }
+
+        private void FrmRightmoveCoUkSetting_Load(object sender, EventArgs e)
+        {
+            SetCfg(Session.Cfg);
+            SdhInit = true;
+            SetFilterPhoneInitial();
+        }
+
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            var cfg = new AppSettings();
+            SetCfg(cfg);
+        }
+
+        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            int line = 0;
+            try {
+                line = 1;
+                Session.Cfg.PhoneFormat = this.PhoneFormat.Text;
+                Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
+
+                line = 2;
+                if (IntervalListMin.Text == "") IntervalListMin.Text = "0";
+                if (IntervalListMax.Text == "") IntervalListMax.Text = "0";
+                if (IntervalNextPageMin.Text == "") IntervalNextPageMin.Text = "0";
+                if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "0";
+                if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "0";
+                if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "0";
+                if (FilterUrls.Text.Right(1) == "吶") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+
+
+                line = 3;
+                Session.Cfg.Username = Username.Text;
+                Session.Cfg.Password = Password.Text.EncryptRSA("");
+
+                Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Cfg.FilterUrls = FilterUrls.Text;
+
+                Session.LastUpdate = DateTime.Now;
+            }
+            catch(Exception ex)
+            {
+                App.Debug($"btnOK_Click({line}):" + ex.Message);
+
+            }
+        }
+
+        private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
+        {
+            if ( SdhInit ) SetFilterPhoneInitial();
+            
+        }
+
+
+        public void SetCfg(AppSettings cfg)
+        {
+            Username.Text = cfg.Username;
+            Password.Text = "";
+            FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
+            
+            PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
+            if (!string.IsNullOrEmpty(cfg.Password)) Password.Text = cfg.Password.DecryptRSA("");
+
+            this.IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
+            this.IntervalListMin.Text = cfg.IntervalListMin.ToString();
+            this.IntervalListMax.Text = cfg.IntervalListMax.ToString();
+            this.IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+            this.IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+            this.IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+            this.IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
+            this.FilterUrls.Text = cfg.FilterUrls;
+        }
+
+
+
+
+
+        public void TranslateForm()
+        {
+            var sdh = Sunny.UI.BaseConfig<CT>.Current;
+            Text = sdh.Options;
+
+            TabOptions.Text = sdh.Options;
+            TabFilters.Text = sdh.Filters;
+
+            LblLogin.Text = sdh.Login;
+            LblUsername.Text = sdh.Username;
+            LblPassword.Text = sdh.Password;
+
+            LblOptions.Text = sdh.Options;
+            IsSaveOnlyHasPhone.Text = sdh.IsSaveOnlyHasPhone;
+
+            LblInterval.Text = sdh.Interval;
+            LblIntervalList.Text = sdh.GetList;
+            LblIntervalNextPage.Text = sdh.NextPage;
+            LblIntervalDetail.Text = sdh.GetDetail;
+ 
+            LblSecond1.Text = sdh.Seconds;
+            LblSecond2.Text = sdh.Seconds;
+            LblSecond3.Text = sdh.Seconds;
+            LblFilterUrls.Text = sdh.FilterBlockedUrls;
+
+            BtnReset.Text = sdh.ResetDefault;
+            
+        }
+
+        public void SetFilterPhoneInitial()
+        {
+            string output = "";
+            try
+            {
+                FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace(",", "");
+                Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
+
+                if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                {
+                    var m = StringHelper.GetBetween(PhoneFormat.Text, "[", "]");
+
+                    if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                    {
+                        var filters = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None).ToList() ;
+                        List<string> lst = new List<string>();
+                        foreach (var a in filters)
+                        {
+                            lst.Add(m + a + ",");
+                        }
+                        output = string.Join("\r\n", lst);
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+                App.Debug("SetFilterPhoneInitial:" + ex.Message);
+            }
+
+            FilterPhoneInitialInfo.Text = output + "\r\n" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}

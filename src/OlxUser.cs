@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace Obsalin
+{
+	public class OlxUser
+	{
+		public OlxUserData Data { get; set; }
+	}
+}
