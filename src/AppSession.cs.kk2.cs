@@ -13,7 +13,7 @@ using System.Collections.Generic;
 namespace Obsalin
 {
     //User session per situs (agent list) / per instance aplikasi.
-    public class AppSession
+    public partial class AppSession
     {
         /// <summary>
         /// Taken from the constructor's first argument as given; nothing checks it for null or for
@@ -121,6 +121,7 @@ namespace Obsalin
 
             // Keeps the caller's reference rather than taking a copy.
             Cfg = cfg;
+            Config = cfg;
 
             // Results and Logs have no initializers, so these assignments are what make them
             // non-null. A session built any other way would start with both null.

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Serenity.Services;
 
 namespace Obsalin
 {
@@ -64,13 +63,13 @@ namespace Obsalin
 
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Session.Cfg.PhoneFormat = PhoneFormat.Text;
+            Session.Config.PhoneFormat = PhoneFormat.Text;
             if (SdhInit) SetFilterPhoneInitial();
         }
 
         private void FrmRightmoveCoUkSetting_Load(object sender, EventArgs e)
         {
-            SetCfg(Session.Cfg);
+            SetCfg(Session.Config);
             SdhInit = true;
             SetFilterPhoneInitial();
         }
@@ -83,7 +82,7 @@ namespace Obsalin
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
         {
-            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+            Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -91,8 +90,8 @@ namespace Obsalin
             int line = 0;
             try {
                 line = 1;
-                Session.Cfg.PhoneFormat = this.PhoneFormat.Text;
-                Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
+                Session.Config.PhoneFormat = this.PhoneFormat.Text;
+                Session.Config.FilterPhoneInitial = this.FilterPhoneInitial.Text;
 
                 line = 2;
                 if (IntervalListMin.Text == "") IntervalListMin.Text = "0";
@@ -105,19 +104,19 @@ namespace Obsalin
 
 
                 line = 3;
-                Session.Cfg.Username = Username.Text;
-                Session.Cfg.Password = Password.Text.EncryptRSA("");
+                Session.Config.Username = Username.Text;
+                Session.Config.Password = Password.Text.EncryptRSA("");
 
-                Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
-                Session.Cfg.FilterUrls = FilterUrls.Text;
+                Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+                Session.Config.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                Session.Config.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                Session.Config.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                Session.Config.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                Session.Config.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                Session.Config.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Config.FilterUrls = FilterUrls.Text;
 
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch(Exception ex)
             {
@@ -158,7 +157,7 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            var sdh = Sunny.UI.BaseConfig<CT>.Current;
+            var sdh = Sunny.UI.BaseConfig<UiTranslation>.Current;
             Text = sdh.Options;
 
             TabOptions.Text = sdh.Options;
@@ -190,8 +189,8 @@ namespace Obsalin
             string output = "";
             try
             {
-                FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace(",", "");
-                Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
+                FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace(" ", "");
+                Session.Config.FilterPhoneInitial = this.FilterPhoneInitial.Text;
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
@@ -199,7 +198,7 @@ namespace Obsalin
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var filters = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None).ToList() ;
+                        var filters = FilterPhoneInitial.Text.Split(new string[] { "," }, StringSplitOptions.None).ToList() ;
                         List<string> lst = new List<string>();
                         foreach (var a in filters)
                         {
@@ -215,7 +214,7 @@ namespace Obsalin
                 App.Debug("SetFilterPhoneInitial:" + ex.Message);
             }
 
-            FilterPhoneInitialInfo.Text = output + "\r\n" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = output + "\r\n" + Sunny.UI.BaseConfig<UiTranslation>.Current.PhoneInitial;
 
         }
 
