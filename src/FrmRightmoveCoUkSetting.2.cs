@@ -126,7 +126,7 @@ namespace Obsalin
             this.IsSaveOnlyHasPhone.Text = lang.IsSaveOnlyHasPhone;
 
             this.LblInterval.Text = lang.Interval;
-            this.LblIntervalList.Text = lang.GetDetail;
+            this.LblIntervalList.Text = lang.GetList;
             this.LblIntervalNextPage.Text = lang.NextPage;
             this.LblIntervalDetail.Text = lang.GetDetail;
 
