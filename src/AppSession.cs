@@ -2,6 +2,6 @@ namespace Obsalin
 {
     public partial class AppSession
     {
-        public AppSettings Config { get; set; }
+        public AppSettings Config { get => Cfg; set => Cfg = value; }
     }
 }

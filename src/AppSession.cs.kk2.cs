@@ -121,7 +121,6 @@ namespace Obsalin
 
             // Keeps the caller's reference rather than taking a copy.
             Cfg = cfg;
-            Config = cfg;
 
             // Results and Logs have no initializers, so these assignments are what make them
             // non-null. A session built any other way would start with both null.
