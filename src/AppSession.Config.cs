@@ -1,0 +1,7 @@
+namespace Obsalin
+{
+    public partial class AppSession
+    {
+        public AppSettings Config { get => Cfg; set => Cfg = value; }
+    }
+}
