@@ -63,7 +63,7 @@ namespace Obsalin
             if (this.SDHInit) this.SetFilterPhoneInitial();
         }
 
-        private void FrmAutomartLkSetting_Load(object sender, EventArgs e)
+        private void FrmRightmoveCoUkSetting_Load(object sender, EventArgs e)
         {
             this.SetCfg(this.Session.Config);
             this.SDHInit = true;
@@ -150,11 +150,11 @@ namespace Obsalin
 
                 if (string.IsNullOrEmpty(this.PhoneFormat.Text) == false && string.IsNullOrEmpty(this.FilterPhoneInitial.Text) == false)
                 {
-                    var year_initial = StringHelper.GetBetween(this.PhoneFormat.Text, "絿", "뽢");
+                    var prefix = StringHelper.GetBetween(this.PhoneFormat.Text, "絿", "뽢");
                     var items = new List<string>();
                     foreach (var item in this.FilterPhoneInitial.Text.Split(new string[] { "䕪" }, StringSplitOptions.None))
                     {
-                        items.Add(year_initial + item + "嗖嗖");
+                        items.Add(prefix + item + "嗖嗖");
                     }
                     rs = string.Join("\uEDBF\uEDB3", items);
                 }

@@ -157,30 +157,30 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            var sdh = Sunny.UI.BaseConfig<UiTranslation>.Current;
-            Text = sdh.Options;
+            var lang = Sunny.UI.BaseConfig<UiTranslation>.Current;
+            Text = lang.Options;
 
-            TabOptions.Text = sdh.Options;
-            TabFilters.Text = sdh.Filters;
+            TabOptions.Text = lang.Options;
+            TabFilters.Text = lang.Filters;
 
-            LblLogin.Text = sdh.Login;
-            LblUsername.Text = sdh.Username;
-            LblPassword.Text = sdh.Password;
+            LblLogin.Text = lang.Login;
+            LblUsername.Text = lang.Username;
+            LblPassword.Text = lang.Password;
 
-            LblOptions.Text = sdh.Options;
-            IsSaveOnlyHasPhone.Text = sdh.IsSaveOnlyHasPhone;
+            LblOptions.Text = lang.Options;
+            IsSaveOnlyHasPhone.Text = lang.IsSaveOnlyHasPhone;
 
-            LblInterval.Text = sdh.Interval;
-            LblIntervalList.Text = sdh.GetList;
-            LblIntervalNextPage.Text = sdh.NextPage;
-            LblIntervalDetail.Text = sdh.GetDetail;
+            LblInterval.Text = lang.Interval;
+            LblIntervalList.Text = lang.GetList;
+            LblIntervalNextPage.Text = lang.NextPage;
+            LblIntervalDetail.Text = lang.GetDetail;
  
-            LblSecond1.Text = sdh.Seconds;
-            LblSecond2.Text = sdh.Seconds;
-            LblSecond3.Text = sdh.Seconds;
-            LblFilterUrls.Text = sdh.FilterBlockedUrls;
+            LblSecond1.Text = lang.Seconds;
+            LblSecond2.Text = lang.Seconds;
+            LblSecond3.Text = lang.Seconds;
+            LblFilterUrls.Text = lang.FilterBlockedUrls;
 
-            BtnReset.Text = sdh.ResetDefault;
+            BtnReset.Text = lang.ResetDefault;
             
         }
 
@@ -194,15 +194,15 @@ namespace Obsalin
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var m = StringHelper.GetBetween(PhoneFormat.Text, "[", "]");
+                    var prefix = StringHelper.GetBetween(PhoneFormat.Text, "[", "]");
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         var filters = FilterPhoneInitial.Text.Split(new string[] { "," }, StringSplitOptions.None).ToList() ;
                         List<string> lst = new List<string>();
-                        foreach (var a in filters)
+                        foreach (var initial in filters)
                         {
-                            lst.Add(m + a + ",");
+                            lst.Add(prefix + initial + ",");
                         }
                         output = string.Join("\r\n", lst);
                     }
