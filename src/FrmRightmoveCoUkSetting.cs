@@ -1,7 +1,6 @@
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Obsalin
@@ -76,8 +75,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -198,9 +196,8 @@ namespace Obsalin
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var filters = FilterPhoneInitial.Text.Split(new string[] { "," }, StringSplitOptions.None).ToList() ;
                         List<string> lst = new List<string>();
-                        foreach (var initial in filters)
+                        foreach (var initial in FilterPhoneInitial.Text.Split(new string[] { "," }, StringSplitOptions.None))
                         {
                             lst.Add(prefix + initial + ",");
                         }
