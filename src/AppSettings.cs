@@ -1,5 +1,4 @@
 using Obsalin.Shared;
-using System.Runtime.CompilerServices;
 
 namespace Obsalin
 {

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace Obsalin
 {
 	public class OlxUser

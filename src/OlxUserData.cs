@@ -1,6 +1,3 @@
-using Obsalin.Shared;
-using System.Runtime.CompilerServices;
-
 namespace Obsalin
 {
 	public class OlxUserData
